@@ -25,8 +25,8 @@ namespace KutuphaneKayit.Controllers
             {
                 db.tblkayit.Add(k1);
                 db.SaveChanges();
+                ViewBag.Message = "Kayıt işleminiz Tamamlandı."; //belirtilen mesaj, View sayfasına aktarılır.
             }
-            ViewBag.Message = "Kayıt işleminiz Tamamlandı."; //belirtilen mesaj, View sayfasına aktarılır.
             return View();
         }
     }
