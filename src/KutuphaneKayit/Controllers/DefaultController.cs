@@ -19,11 +19,11 @@ namespace KutuphaneKayit.Controllers
             return View();
         }
         [HttpPost]
-        public ActionResult UyeEkle(tblkayit k1)
+        public ActionResult UyeEkle(tblkayit kayit)
         {
             if (ModelState.IsValid)
             {
-                db.tblkayit.Add(k1);
+                db.tblkayit.Add(kayit);
                 db.SaveChanges();
                 ViewBag.Message = "Kayıt işleminiz Tamamlandı."; //belirtilen mesaj, View sayfasına aktarılır.
             }
